@@ -210,13 +210,16 @@ static class Program
                 case 0x03:
                     if (value < 1 || value > 125) return Error(node, function, 3);
                     var reply = new List<byte> { node.Id, function, (byte)(2 * value) };
+                    var read = new List<int>();
                     for (int register = address; register < address + value; register++)
                     {
                         int? content = Read(node, register);
                         if (content == null) return Error(node, function, 2);
                         reply.Add((byte)(content.Value >> 8));
                         reply.Add((byte)content.Value);
+                        read.Add(content.Value);
                     }
+                    Console.WriteLine("  read " + string.Join(" ", read));
                     return reply.ToArray();
                 case 0x06:
                     if (address == 0x01F4 && value >= 1 && value <= 255) node.NewId = (byte)value;

@@ -5,23 +5,15 @@ namespace RPS_Utility.Tests
 {
     public class ConnectionTests
     {
-        static void FillConnectionForm(ConnectionForm form, string port)
-        {
-            UI.Get<ComboBox>(form, "CB_COM").Text = port;
-            UI.Get<TextBox>(form, "TB_NodeID").Text = "1";
-            UI.Click(form, "BTN_Connect_Click");
-        }
-
         [Fact]
         public void RtuThroughConnectionFormBringsReadingsUntilDisconnect()
         {
             using (PtyPair pty = new PtyPair())
             using (Device device = new Device("--serial " + pty.Device))
             using (MainForm main = new MainForm())
-            using (new Dialogs<ConnectionForm>(form => FillConnectionForm(form, pty.Program)))
             {
                 main.Show();
-                UI.Click(main, "MI_RTU_Click");
+                UI.ConnectRtu(main, pty.Program);
 
                 Assert.Equal(1, main.Connection_Mode);
                 Assert.True(main.serialPort1.IsOpen);
@@ -41,12 +33,9 @@ namespace RPS_Utility.Tests
         public void RtuPortThatDoesNotOpenShowsErrorAndStartsNothing()
         {
             using (MainForm main = new MainForm())
-            using (Dialogs<ConnectionForm> dialogs = new Dialogs<ConnectionForm>(form => FillConnectionForm(form, "/dev/no-such-port")))
             {
                 main.Show();
-                UI.Click(main, "MI_RTU_Click");
-
-                Assert.True(dialogs.MessageBoxes > 0);
+                Assert.True(UI.ConnectRtu(main, "/dev/no-such-port") > 0);
                 Assert.Equal(0, main.Connection_Mode);
                 Assert.False(UI.Get<Timer>(main, "timer1").Enabled);
             }
@@ -56,14 +45,9 @@ namespace RPS_Utility.Tests
         public void TcpGroupConnectsAndRefusedConnectionLeavesModeZero()
         {
             using (Device device = new Device(""))
-            using (MainForm main = new MainForm())
+            using (MainForm main = UI.ConnectTcp(device))
             using (Dialogs<Form> dialogs = new Dialogs<Form>(null))
             {
-                main.Show();
-                UI.Get<TextBox>(main, "TB_IP").Text = "127.0.0.1";
-                UI.Get<TextBox>(main, "TB_Port").Text = device.Port.ToString();
-                UI.Click(main, "BTN_TCPConnect_Click");
-
                 Assert.Equal(2, main.Connection_Mode);
                 UI.Pump(1500);
                 Assert.Equal("1.05", UI.Get<TextBox>(main, "TB_FWver").Text);

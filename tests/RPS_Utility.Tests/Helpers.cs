@@ -34,6 +34,33 @@ namespace RPS_Utility.Tests
             Call(form, handler, form, EventArgs.Empty);
         }
 
+        /// <summary>A shown main window connected through its Modbus TCP group.</summary>
+        public static MainForm ConnectTcp(Device device, string node = "1")
+        {
+            MainForm main = new MainForm();
+            main.Show();
+            Get<TextBox>(main, "TB_IP").Text = "127.0.0.1";
+            Get<TextBox>(main, "TB_Port").Text = device.Port.ToString();
+            Get<TextBox>(main, "TB_TCPNode").Text = node;
+            Click(main, "BTN_TCPConnect_Click");
+            return main;
+        }
+
+        /// <summary>Connects main through the RTU menu and ConnectionForm; returns the message boxes shown.</summary>
+        public static int ConnectRtu(MainForm main, string port)
+        {
+            using (Dialogs<ConnectionForm> dialogs = new Dialogs<ConnectionForm>(form =>
+            {
+                Get<ComboBox>(form, "CB_COM").Text = port;
+                Get<TextBox>(form, "TB_NodeID").Text = "1";
+                Click(form, "BTN_Connect_Click");
+            }))
+            {
+                Click(main, "MI_RTU_Click");
+                return dialogs.MessageBoxes;
+            }
+        }
+
         public static void Pump(int milliseconds)
         {
             Stopwatch watch = Stopwatch.StartNew();
