@@ -92,14 +92,16 @@ static class Program
         {
             while (ReadFull(stream, header, 6) && ReadFull(stream, frame, 2))
             {
-                int length = FrameLength(frame, 2);
+                int have = 2;
+                int length = FrameLength(frame, have);
                 if (length < 0)
                 {
-                    if (!ReadFull(stream, frame, 7, 2)) return;
-                    length = FrameLength(frame, 7);
+                    if (!ReadFull(stream, frame, 7, have)) return;
+                    have = 7;
+                    length = FrameLength(frame, have);
                 }
                 if (length == 0) length = (header[4] << 8) | header[5];
-                if (!ReadFull(stream, frame, length, 2)) return;
+                if (!ReadFull(stream, frame, length, have)) return;
 
                 byte[] reply = Handle(frame, length);
                 if (reply == null) continue;

@@ -55,7 +55,7 @@ namespace RPS_Utility.Tests
         }
 
         [Fact]
-        public void CalibRtcOverRtuSetsTheDeviceClock()
+        public void CalibRtcOverRtuAndTcpSetsTheDeviceClock()
         {
             using (PtyPair pty = new PtyPair())
             using (Device device = new Device("--serial " + pty.Device))
@@ -68,6 +68,14 @@ namespace RPS_Utility.Tests
 
                 Assert.True((bool)UI.Call(form, "CalibRTC"));
                 Assert.True(device.Printed("clock set to " + DateTime.Now.ToString("yyyy/MM/dd")));
+
+                UI.Get<TextBox>(main, "TB_IP").Text = "127.0.0.1";
+                UI.Get<TextBox>(main, "TB_Port").Text = device.Port.ToString();
+                UI.Click(main, "BTN_TCPConnect_Click");
+                Assert.True((bool)UI.Call(form, "CalibRTC"));
+                Assert.Equal(2, device.Count("clock set to " + DateTime.Now.ToString("yyyy/MM/dd")));
+                UI.Click(main, "timer1_Tick");
+                Assert.Equal("No Error", UI.Get<ToolStripStatusLabel>(main, "SLB_Response_Status").Text);
                 form.Close();
             }
         }
