@@ -349,7 +349,7 @@ namespace RPS_Utility
                 tmpData[Length++] = 0x00;   //protocol high
                 tmpData[Length++] = 0x00;   //protocol low
                 tmpData[Length++] = 0x00;   //length high
-                tmpData[Length++] = 0x06;   //length low
+                tmpData[Length++] = 0x15;   //length low: node, function and 19 bytes below
             }
 
             tmpData[Length++] = (Byte)MForm.PowerModule.NodeID;

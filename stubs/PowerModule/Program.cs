@@ -81,8 +81,8 @@ static class Program
         }
     }
 
-    // Header: transaction(2), protocol(2), length(2); then node, function, data. The program
-    // sends 6 as length even for the longer 0x70 frame, so the length comes from the function.
+    // Header: transaction(2), protocol(2), length(2); then node, function, data, as many bytes
+    // as the length counts.
     static void ServeClient(TcpClient client)
     {
         using NetworkStream stream = client.GetStream();
@@ -90,18 +90,10 @@ static class Program
         byte[] frame = new byte[300];
         try
         {
-            while (ReadFull(stream, header, 6) && ReadFull(stream, frame, 2))
+            while (ReadFull(stream, header, 6))
             {
-                int have = 2;
-                int length = FrameLength(frame, have);
-                if (length < 0)
-                {
-                    if (!ReadFull(stream, frame, 7, have)) return;
-                    have = 7;
-                    length = FrameLength(frame, have);
-                }
-                if (length == 0) length = (header[4] << 8) | header[5];
-                if (!ReadFull(stream, frame, length, have)) return;
+                int length = (header[4] << 8) | header[5];
+                if (length > frame.Length || !ReadFull(stream, frame, length)) return;
 
                 byte[] reply = Handle(frame, length);
                 if (reply == null) continue;
