@@ -481,11 +481,16 @@ namespace RPS_Utility
 
             LB_ModuleTime.Text = datetime;
 
-            // Only a poll with no slot reply at all turns the status red.
+            // A poll with no slot reply at all turns the status red, one with some replies orange.
             if (ErrorCnt == 4)
             {
                 SLB_Response_Status.Text = "Lose Data";
                 SLB_Response_Status.ForeColor = Color.Red;
+            }
+            else if (ErrorCnt > 0)
+            {
+                SLB_Response_Status.Text = "Lose Partial Data";
+                SLB_Response_Status.ForeColor = Color.Orange;
             }
             else
             {

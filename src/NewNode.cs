@@ -345,8 +345,8 @@ namespace RPS_Utility
             TB_Slot2_TotalRunTime.Text = TotalRunTime[2].ToString() + " h";
             TB_Slot3_TotalRunTime.Text = TotalRunTime[3].ToString() + " h";
 
-            // ErrorCnt is read as a count of slots that did not respond. Only the value 4 turns
-            // the status red.
+            // ErrorCnt is read as a count of slots that did not respond. The value 4 turns the
+            // status red, 1 to 3 orange.
             switch (ErrorCnt)
             {
                 case 0: //4 modules all work
@@ -363,8 +363,8 @@ namespace RPS_Utility
                     break;
                 default:  //some module doesn't work
                     {
-                        SLB_Response_Status.Text = "No Error";
-                        SLB_Response_Status.ForeColor = Color.Green;
+                        SLB_Response_Status.Text = "Lose Partial Data";
+                        SLB_Response_Status.ForeColor = Color.Orange;
                     }
                     break; 
             }

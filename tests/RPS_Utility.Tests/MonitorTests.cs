@@ -32,6 +32,11 @@ namespace RPS_Utility.Tests
                 ToolStripStatusLabel status = UI.Get<ToolStripStatusLabel>(main, "SLB_Response_Status");
                 Assert.Equal("Lose Data", status.Text);
                 Assert.Equal(Color.Red, status.ForeColor);
+
+                // Some slots without a reply.
+                main.ErrorCnt = 2;
+                main.UpdateChart();
+                Assert.Equal("Lose Partial Data", status.Text);
             }
         }
     }

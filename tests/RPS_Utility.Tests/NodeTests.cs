@@ -30,6 +30,10 @@ namespace RPS_Utility.Tests
                 Assert.True(device.Printed("node 2 function 0x03"));
                 Assert.Equal("1.05", UI.Get<TextBox>(node, "TB_FWver").Text);
                 Assert.True(UI.IsGreen(UI.Get<PictureBox>(node, "PB_Slot0_Exit")));
+                Assert.Equal("No Error", UI.Get<ToolStripStatusLabel>(node, "SLB_Response_Status").Text);
+                node.ErrorCnt = 2;
+                node.UpdateChart();
+                Assert.Equal("Lose Partial Data", UI.Get<ToolStripStatusLabel>(node, "SLB_Response_Status").Text);
 
                 node.Close();
                 Assert.Empty(main.SubNode);
