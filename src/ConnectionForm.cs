@@ -133,6 +133,7 @@ namespace RPS_Utility
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                return;
             }
             //Make sure Node ID is 1~255
             int Node_ID;

@@ -94,14 +94,10 @@ namespace RPS_Utility
         {
             ConnectionForm form = new ConnectionForm(this);
             form.ShowDialog();
-            // ConnectionForm sets mode 1 even when Open failed; only an open port is polled.
+            // ConnectionForm sets mode 1 once the port is open.
             if (Connection_Mode == 1 && serialPort1.IsOpen)
             {
                 StartPolling();
-            }
-            else if (Connection_Mode == 1)
-            {
-                Connection_Mode = 0;
             }
         }
 

@@ -35,8 +35,20 @@ namespace RPS_Utility.Tests
             using (MainForm main = new MainForm())
             {
                 main.Show();
-                Assert.True(UI.ConnectRtu(main, "/dev/no-such-port") > 0);
+                // The dialog stays open with the error, to be corrected or closed.
+                using (Dialogs<ConnectionForm> dialogs = new Dialogs<ConnectionForm>(form =>
+                {
+                    UI.Get<ComboBox>(form, "CB_COM").Text = "/dev/no-such-port";
+                    UI.Get<TextBox>(form, "TB_NodeID").Text = "5";
+                    UI.Click(form, "BTN_Connect_Click");
+                    form.Close();
+                }))
+                {
+                    UI.Click(main, "MI_RTU_Click");
+                    Assert.Equal(1, dialogs.MessageBoxes);
+                }
                 Assert.Equal(0, main.Connection_Mode);
+                Assert.Equal(1, main.PowerModule.NodeID);
                 Assert.False(UI.Get<Timer>(main, "timer1").Enabled);
             }
         }
