@@ -45,8 +45,7 @@ namespace RPS_Utility
         {
             // Both frames address the NodeID currently held in MForm.PowerModule, which this form
             // never changes.
-            SetNode();
-            if (MForm.Connection_Mode == 1)     SetBaud();
+            if (SetNode() && MForm.Connection_Mode == 1)     SetBaud();
         }
 
         private void SetBaud()
@@ -98,7 +97,7 @@ namespace RPS_Utility
             Thread.Sleep(100);
         }
 
-        private void SetNode()
+        private bool SetNode()
         {
             Byte[] tmpData = new Byte[256];
             int Length = 0;
@@ -112,14 +111,14 @@ namespace RPS_Utility
             catch (Exception ex)
             {
                 MessageBox.Show("Please input 1~255");
-                return;
+                return false;
             }
             // Only 1 to 255 passes, so the byte cast below never truncates; bad input returns
             // without sending anything.
             if (id <= 0 || id >= 256)
             {
                 MessageBox.Show("Please input 1~255");
-                return;
+                return false;
             }
 
             if (MForm.Connection_Mode == 2)
@@ -156,6 +155,7 @@ namespace RPS_Utility
             }
             //delay to next
             Thread.Sleep(100);
+            return true;
         }
 
         private void Reboot()
