@@ -114,8 +114,9 @@ static class Program
         }
     }
 
-    static bool ReadFull(Stream stream, byte[] buffer, int count, int offset = 0)
+    static bool ReadFull(Stream stream, byte[] buffer, int count)
     {
+        int offset = 0;
         while (offset < count)
         {
             int read = stream.Read(buffer, offset, count - offset);

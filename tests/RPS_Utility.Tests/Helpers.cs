@@ -46,10 +46,10 @@ namespace RPS_Utility.Tests
             return main;
         }
 
-        /// <summary>Connects main through the RTU menu and ConnectionForm; returns the message boxes shown.</summary>
-        public static int ConnectRtu(MainForm main, string port)
+        /// <summary>Connects main through the RTU menu and ConnectionForm.</summary>
+        public static void ConnectRtu(MainForm main, string port)
         {
-            using (Dialogs<ConnectionForm> dialogs = new Dialogs<ConnectionForm>(form =>
+            using (new Dialogs<ConnectionForm>(form =>
             {
                 Get<ComboBox>(form, "CB_COM").Text = port;
                 Get<TextBox>(form, "TB_NodeID").Text = "1";
@@ -57,7 +57,6 @@ namespace RPS_Utility.Tests
             }))
             {
                 Click(main, "MI_RTU_Click");
-                return dialogs.MessageBoxes;
             }
         }
 
